@@ -1,0 +1,18 @@
+using System;
+using System.Collections;
+
+namespace antidll.win10_registryFile
+{
+    public class myhkcrtypelib {
+        public String ListDescription = "";
+        public String ListDate = "";
+        public ArrayList NSelectArr = new ArrayList();
+        public ArrayList Errormsg = new ArrayList();
+
+        public int regFuncScore(int i, int section) {
+            return 0;
+        }
+        public void regFunc1() {
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Windows.Forms;
+
+namespace windowsResearchApp.forms
+{
+    public partial class passwordForm1 : Form {
+        public bool IsCorrect = false;
+
+        public passwordForm1() {
+            InitializeComponent();
+        }
+    }
+}
