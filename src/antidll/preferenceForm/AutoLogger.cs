@@ -37,7 +37,7 @@ namespace antidll.preferenceForm
                 if (key == null) { return; }
                 foreach (String name in key.GetSubKeyNames()) {
                     using (RegistryKey sub = key.OpenSubKey(name)) {
-                        int i = Array.IndexOf(recommendNames, name);
+                        int i = Array.FindIndex(recommendNames, n => n.Equals(name, StringComparison.OrdinalIgnoreCase));
                         ListViewItem item = new ListViewItem();
                         item.SubItems.Add(sub.Name);
                         item.SubItems.Add(name);

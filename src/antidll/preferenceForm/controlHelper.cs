@@ -28,12 +28,12 @@ namespace antidll.preferenceForm
         public void sortListView(object sender, ColumnClickEventArgs e) {
             ListView listView = (ListView)sender;
             if (listView.Sorting == SortOrder.Descending) {
-                listView.Sorting = SortOrder.Ascending;
                 listView.ListViewItemSorter = new ListViewItemComparer(e.Column, "asc");
+                listView.Sorting = SortOrder.Ascending;
             }
             else {
-                listView.Sorting = SortOrder.Descending;
                 listView.ListViewItemSorter = new ListViewItemComparer(e.Column, "desc");
+                listView.Sorting = SortOrder.Descending;
             }
             listView.Sort();
         }
