@@ -804,6 +804,9 @@ namespace windowsResearchApp
             }
             else if (this.RegFile_tabControl.SelectedTab.Equals(this.othersoftware_tabPage)) {
                 msoffice_checked = !msoffice_checked;
+                for (int i = 0; i < this.otherSoftware_listView.Items.Count; i++) {
+                    this.otherSoftware_listView.Items[i].Checked = msoffice_checked;
+                }
             }
         }
         #endregion check
