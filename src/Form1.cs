@@ -369,9 +369,13 @@ namespace windowsResearchApp
         #region log
         /// <summary>
         /// Each entry is preceded by a separator line. Focus and ScrollToCaret keep the newest
-        /// entry in view.
+        /// entry in view. Called from another thread, it runs itself on the log box's own thread.
         /// </summary>
         public void push(String str) {
+            if (comment_richTextBox.InvokeRequired) {
+                comment_richTextBox.Invoke(new Action<String>(push), str);
+                return;
+            }
             comment_richTextBox.AppendText(Environment.NewLine);
             comment_richTextBox.AppendText("   =======================    ");
             comment_richTextBox.AppendText(Environment.NewLine);

@@ -155,6 +155,45 @@ namespace windowsResearchApp.Tests
         }
 
         [Fact]
+        public void ExecuteClickedUntilTheLogScrollsEndsEveryRunAndEnablesTheWindow() {
+            Scratch.EmptyRegistry();
+            // every HKCU row but "HKCU 2" exists, so each run logs one skipped row
+            foreach (String key in new[] { "Software\\Microsoft\\Windows\\CurrentVersion\\AdvertisingInfo", "Control Panel\\International\\User Profile", "Control Panel\\Desktop" }) {
+                CU.CreateSubKey(key).Close();
+            }
+            // The window lives on a thread of its own: a hung Execute blocks that thread's message
+            // pump as well, and this test must still end.
+            Exception error = null;
+            Thread ui = new Thread(() => {
+                try {
+                    using (Form1 form = Start()) {
+                        form.Show();
+                        Select(form, "hkcu_tabPage");
+                        foreach (ListViewItem it in Scratch.Get<ListView>(form, "hkcu_listView").Items) { it.Checked = true; }
+                        Button execute = Scratch.Get<Button>(form, "Tab_button");
+                        for (int run = 1; run <= 15; run++) {
+                            execute.PerformClick();
+                            Thread thread = Scratch.Get<Thread>(form, "executeButtonThread");
+                            DateTime limit = DateTime.Now.AddSeconds(20);
+                            while (thread.IsAlive && DateTime.Now < limit) { Application.DoEvents(); }
+                            Assert.False(thread.IsAlive, "Execute " + run + " did not end");
+                            Assert.True(form.Enabled);
+                            Assert.Equal("Execute", execute.Text);
+                        }
+                        Assert.Equal(15, LogText(form).Split(new[] { "HKCU 2행에서 건너뛰었습니다(" }, StringSplitOptions.None).Length - 1);
+                    }
+                } catch (Exception ex) {
+                    error = ex;
+                }
+            });
+            ui.IsBackground = true;
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.Start();
+            Assert.True(ui.Join(60000), "an Execute hung the window");
+            if (error != null) { throw error; }
+        }
+
+        [Fact]
         public void ColumnClickSortsByScoreAsNumbersThenReverses() {
             Scratch.EmptyRegistry();
             using (Form1 form = Start()) {
