@@ -78,13 +78,13 @@ namespace windowsResearchApp
             // Holding the lock for the whole run keeps two executions from applying changes and
             // moving the progress bar at the same time.
             lock (this.executeButtonThreadObj) {
-                this.Tab_button.Text = "Wait";
-                this.Enabled = false;
+                this.runOnForm(() => this.Tab_button.Text = "Wait");
+                this.runOnForm(() => this.Enabled = false);
 
                 Tab_button_Run2();
 
-                this.Tab_button.Text = "Execute";
-                this.Enabled = true;
+                this.runOnForm(() => this.Tab_button.Text = "Execute");
+                this.runOnForm(() => this.Enabled = true);
             }
         }
         private void Tab_button_Run2() {
@@ -104,8 +104,8 @@ namespace windowsResearchApp
 
             if (RegFile_tabControl.SelectedTab.Equals( hkcr_tabPage )) {
                 citems = hkcr_listView.CheckedItems;
-                progressBar1.Maximum = citems.Count;
-                progressBar1.Value = 0;
+                runOnForm(() => progressBar1.Maximum = citems.Count);
+                runOnForm(() => progressBar1.Value = 0);
 
                 num_arr = new ArrayList();
                 num_arr_appid = new ArrayList();
@@ -120,7 +120,7 @@ namespace windowsResearchApp
                 foreach (System.Windows.Forms.ListViewItem lvitem in citems) {
 
                     iii++;
-                    progressBar1.Value = iii;
+                    runOnForm(() => progressBar1.Value = iii);
                     // SubItems[1] holds the index i that initItemScoreTitle probed, and it is the
                     // row number the registry classes act on. Sub-item 0 is the empty checkbox
                     // column. int.Parse throws if this column ever holds anything but digits.
@@ -179,15 +179,15 @@ namespace windowsResearchApp
             }
             else if (RegFile_tabControl.SelectedTab.Equals(hkcu_tabPage)) {
                 citems = this.hkcu_listView.CheckedItems;
-                progressBar1.Maximum = citems.Count;
-                progressBar1.Value = 0;
+                runOnForm(() => progressBar1.Maximum = citems.Count);
+                runOnForm(() => progressBar1.Value = 0);
                 iii = 0;
                 num = 0;
                 writeStr = "HKCU ";
                 foreach (System.Windows.Forms.ListViewItem lvitem in citems) {
                     try {
                         iii++;
-                        progressBar1.Value = iii;
+                        runOnForm(() => progressBar1.Value = iii);
                         num = int.Parse(lvitem.SubItems[1].Text);
                         if (lvitem.Group == null) {
                             writeStr = "HKCU ";
@@ -213,15 +213,15 @@ namespace windowsResearchApp
             }
             else if (RegFile_tabControl.SelectedTab.Equals(this.hklmsoftware_tabPage)) {
                 citems = this.hklmSoftware_listView.CheckedItems;
-                progressBar1.Maximum = citems.Count;
-                progressBar1.Value = 0;
+                runOnForm(() => progressBar1.Maximum = citems.Count);
+                runOnForm(() => progressBar1.Value = 0);
                 iii = 0;
                 num = 0;
                 writeStr = "HKLM SOFTWARE ";
                 foreach (System.Windows.Forms.ListViewItem lvitem in citems) {
                     try {
                         iii++;
-                        progressBar1.Value = iii;
+                        runOnForm(() => progressBar1.Value = iii);
                         num = int.Parse(lvitem.SubItems[1].Text);
                         if (lvitem.Group == null) {
                             writeStr = "HKLM SOFTWARE ";
@@ -246,14 +246,14 @@ namespace windowsResearchApp
             }
             else if (RegFile_tabControl.SelectedTab.Equals( this.hklmsystemcontrol_tabPage)) {
                 citems = this.hklmSystemControl_listView.CheckedItems;
-                progressBar1.Maximum = citems.Count;
-                progressBar1.Value = 0;
+                runOnForm(() => progressBar1.Maximum = citems.Count);
+                runOnForm(() => progressBar1.Value = 0);
                 iii = 0;
                 num = 0;
                 foreach (System.Windows.Forms.ListViewItem lvitem in citems) {
                     try {
                         iii++;
-                        progressBar1.Value = iii;
+                        runOnForm(() => progressBar1.Value = iii);
                         num = int.Parse(lvitem.SubItems[1].Text);
                         // ItemScoreMode is cleared before every regFunc call, so each call runs
                         // with it false whatever the previous call left it at.
@@ -270,8 +270,8 @@ namespace windowsResearchApp
             }
             else if (RegFile_tabControl.SelectedTab.Equals(this.hklmsystemservices_tabPage)) {
                 citems = this.hklmSystemServices_listView.CheckedItems;
-                progressBar1.Maximum = citems.Count;
-                progressBar1.Value = 0;
+                runOnForm(() => progressBar1.Maximum = citems.Count);
+                runOnForm(() => progressBar1.Value = 0);
                 iii = 0;
                 num = 0;
                 selectArr = new ArrayList();
@@ -279,7 +279,7 @@ namespace windowsResearchApp
                 // regFunc10 does the actual work in one call.
                 foreach (System.Windows.Forms.ListViewItem lvitem in citems) {
                     iii++;
-                    progressBar1.Value = iii;
+                    runOnForm(() => progressBar1.Value = iii);
                     num = int.Parse(lvitem.SubItems[1].Text);
                     selectArr.Add(num);
                 }
@@ -290,15 +290,15 @@ namespace windowsResearchApp
             }
             else if (RegFile_tabControl.SelectedTab.Equals( this.file_tabPage )) {
                 citems = file_listView.CheckedItems;
-                progressBar1.Maximum = citems.Count;
-                progressBar1.Value = 0;
+                runOnForm(() => progressBar1.Maximum = citems.Count);
+                runOnForm(() => progressBar1.Value = 0);
                 iii = 0;
                 num = 0;
 
                 foreach (System.Windows.Forms.ListViewItem lvitem in citems) {
                     try {
                         iii++;
-                        progressBar1.Value = iii;
+                        runOnForm(() => progressBar1.Value = iii);
                         num = int.Parse( lvitem.SubItems[1].Text);
                         filecls.ItemScoreMode = false;
                         filecls.fileFunc(num);
@@ -313,10 +313,10 @@ namespace windowsResearchApp
             }
             else if (RegFile_tabControl.SelectedTab.Equals( othersoftware_tabPage )) {
 
-                progressBar1.Value = 0;
+                runOnForm(() => progressBar1.Value = 0);
                 // Value is reset before Maximum is changed. The loop adds exactly one step per
                 // checked item, so Value never passes Maximum.
-                progressBar1.Maximum = otherSoftware_listView.CheckedItems.Count;
+                runOnForm(() => progressBar1.Maximum = otherSoftware_listView.CheckedItems.Count);
 
                 // A single try surrounds the whole loop, so the first exception stops the
                 // remaining checked products. The bar is then forced to full below.
@@ -356,12 +356,12 @@ namespace windowsResearchApp
                                 officecls.acroeditFunc();
                                 break;
                         }
-                        progressBar1.Value = progressBar1.Value + 1;
+                        runOnForm(() => progressBar1.Value = progressBar1.Value + 1);
                     }
                 } catch (Exception ex) {
                     push(ex.Message);
                 }
-                progressBar1.Value = otherSoftware_listView.CheckedItems.Count;
+                runOnForm(() => progressBar1.Value = otherSoftware_listView.CheckedItems.Count);
             }
         }
         #endregion Button
@@ -382,6 +382,16 @@ namespace windowsResearchApp
             comment_richTextBox.AppendText(str);
             comment_richTextBox.Focus();
             comment_richTextBox.ScrollToCaret();
+        }
+        /// <summary>
+        /// Runs a change to the controls on the form's own thread when called from another one.
+        /// </summary>
+        private void runOnForm(Action change) {
+            if (this.InvokeRequired) {
+                this.Invoke(change);
+                return;
+            }
+            change();
         }
         /// <summary>
         /// Every element must be a String, or the foreach cast throws InvalidCastException. An
