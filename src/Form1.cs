@@ -33,9 +33,9 @@ namespace windowsResearchApp
             InitializeComponent();
 
             initClasses();
-            // The worker threads started below and from the buttons read and write controls
-            // directly. This switch turns off the cross-thread access check that would otherwise
-            // throw InvalidOperationException when a debugger is attached.
+            // The worker threads started below and from the buttons read controls directly and
+            // hand their changes to runOnForm. This switch turns off the cross-thread access check
+            // that would otherwise throw InvalidOperationException when a debugger is attached.
             Control.CheckForIllegalCrossThreadCalls = false;
             // Populating the lists probes 101 indices per section, so it runs off the UI thread.
             // initItemScoreTitle disables the form until it completes.
@@ -412,14 +412,14 @@ namespace windowsResearchApp
         /// added.
         /// </summary>
         private void initItemScoreTitle() {
-            this.Enabled = false;
+            this.runOnForm(() => this.Enabled = false);
 
             int internalScore = 0;
             ListViewItem arrayItem = null;
             string internalScoreExpress = "";
             ListViewGroup listViewGroup;
             //regHKCR
-            this.hkcr_listView.Items.Clear();
+            this.runOnForm(() => this.hkcr_listView.Items.Clear());
             for (int i = 0; i <= 100; i++) {
                 // ListDescription and ListDate are read right after this call and refer to the
                 // index just scored. Keep them after regFuncScore.
@@ -435,7 +435,7 @@ namespace windowsResearchApp
                     arrayItem.SubItems.Add(internalScoreExpress);
                     arrayItem.SubItems.Add(hkcrCls.ListDescription);
                     arrayItem.SubItems.Add(hkcrCls.ListDate);
-                    hkcr_listView.Items.Add(arrayItem);
+                    this.runOnForm(() => hkcr_listView.Items.Add(arrayItem));
                 }
             }
             // This group Name is the key Tab_button_Run2 tests to send checked rows to
@@ -443,7 +443,7 @@ namespace windowsResearchApp
             listViewGroup = new System.Windows.Forms.ListViewGroup("mimeGroup");
             listViewGroup.Name = "mimeGroup";
             listViewGroup.Header = "MIME";
-            this.hkcr_listView.Groups.Add(listViewGroup);
+            this.runOnForm(() => this.hkcr_listView.Groups.Add(listViewGroup));
             for (int i = 0; i <= 100; i++) {
                 internalScore = this.hkcrMimeCls.regFuncScore(i, 1);
                 if (internalScore != 0) {
@@ -454,16 +454,16 @@ namespace windowsResearchApp
                     arrayItem.SubItems.Add(internalScoreExpress);
                     arrayItem.SubItems.Add(hkcrMimeCls.ListDescription);
                     arrayItem.SubItems.Add(hkcrMimeCls.ListDate);
-                    hkcr_listView.Items.Add(arrayItem);
+                    this.runOnForm(() => hkcr_listView.Items.Add(arrayItem));
                     // The row is added to the list and also to the group. Rows left out of any
                     // group are treated as the plain section by Tab_button_Run2.
-                    listViewGroup.Items.Add(arrayItem);
+                    this.runOnForm(() => listViewGroup.Items.Add(arrayItem));
                 }
             }
             listViewGroup = new System.Windows.Forms.ListViewGroup("appidGroup");
             listViewGroup.Name = "appidGroup";
             listViewGroup.Header = "APPID";
-            this.hkcr_listView.Groups.Add(listViewGroup);
+            this.runOnForm(() => this.hkcr_listView.Groups.Add(listViewGroup));
             for (int i = 0; i <= 100; i++) {
                 // The second argument differs per HKCR class: 0 plain, 1 MIME, 2 APPID, 3 TYPELIB,
                 // 4 INTERFACE.
@@ -476,15 +476,15 @@ namespace windowsResearchApp
                     arrayItem.SubItems.Add(internalScoreExpress);
                     arrayItem.SubItems.Add(hkcrAppidCls.ListDescription);
                     arrayItem.SubItems.Add(hkcrAppidCls.ListDate);
-                    this.hkcr_listView.Items.Add(arrayItem);
-                    listViewGroup.Items.Add(arrayItem);
+                    this.runOnForm(() => this.hkcr_listView.Items.Add(arrayItem));
+                    this.runOnForm(() => listViewGroup.Items.Add(arrayItem));
                 }
             }
 
             listViewGroup = new System.Windows.Forms.ListViewGroup("typelibGroup");
             listViewGroup.Name = "typelibGroup";
             listViewGroup.Header = "TYPELIB";
-            this.hkcr_listView.Groups.Add(listViewGroup);
+            this.runOnForm(() => this.hkcr_listView.Groups.Add(listViewGroup));
             for (int i = 0; i <= 100; i++) {
                 internalScore = this.hkcrTypelibCls.regFuncScore(i, 3);
                 if (internalScore != 0) {
@@ -495,15 +495,15 @@ namespace windowsResearchApp
                     arrayItem.SubItems.Add(internalScoreExpress);
                     arrayItem.SubItems.Add(this.hkcrTypelibCls.ListDescription);
                     arrayItem.SubItems.Add(this.hkcrTypelibCls.ListDate);
-                    hkcr_listView.Items.Add(arrayItem);
-                    listViewGroup.Items.Add(arrayItem);
+                    this.runOnForm(() => hkcr_listView.Items.Add(arrayItem));
+                    this.runOnForm(() => listViewGroup.Items.Add(arrayItem));
                 }
             }
 
             listViewGroup = new System.Windows.Forms.ListViewGroup("interfaceGroup");
             listViewGroup.Name = "interfaceGroup";
             listViewGroup.Header = "INTERFACE";
-            this.hkcr_listView.Groups.Add(listViewGroup);
+            this.runOnForm(() => this.hkcr_listView.Groups.Add(listViewGroup));
             for (int i = 0; i <= 100; i++) {
                 internalScore = this.hkcrInterfaceCls.regFuncScore(i, 4);
                 if (internalScore != 0) {
@@ -514,12 +514,12 @@ namespace windowsResearchApp
                     arrayItem.SubItems.Add(internalScoreExpress);
                     arrayItem.SubItems.Add(this.hkcrInterfaceCls.ListDescription);
                     arrayItem.SubItems.Add(this.hkcrInterfaceCls.ListDate);
-                    hkcr_listView.Items.Add(arrayItem);
-                    listViewGroup.Items.Add(arrayItem);
+                    this.runOnForm(() => hkcr_listView.Items.Add(arrayItem));
+                    this.runOnForm(() => listViewGroup.Items.Add(arrayItem));
                 }
             }
             //regHKCU
-            this.hkcu_listView.Items.Clear();
+            this.runOnForm(() => this.hkcu_listView.Items.Clear());
             for (int i = 0; i <= 100; i++) {
                 internalScore = this.regHkcuCls.regFuncScore(i, 0);
                 if (internalScore != 0) {
@@ -530,14 +530,14 @@ namespace windowsResearchApp
                     arrayItem.SubItems.Add(internalScoreExpress);
                     arrayItem.SubItems.Add(this.regHkcuCls.ListDescription);
                     arrayItem.SubItems.Add(this.regHkcuCls.ListDate);
-                    this.hkcu_listView.Items.Add(arrayItem);
+                    this.runOnForm(() => this.hkcu_listView.Items.Add(arrayItem));
                 }
             }
 
             listViewGroup = new System.Windows.Forms.ListViewGroup("controlPanelGroup");
             listViewGroup.Name = "controlPanelGroup";
             listViewGroup.Header = "Control Panel";
-            this.hkcu_listView.Groups.Add(listViewGroup);
+            this.runOnForm(() => this.hkcu_listView.Groups.Add(listViewGroup));
             for (int i = 0; i <= 100; i++) {
                 internalScore = this.regHkcuCls.regFuncScore(i, 1);
                 if (internalScore != 0) {
@@ -548,13 +548,13 @@ namespace windowsResearchApp
                     arrayItem.SubItems.Add(internalScoreExpress);
                     arrayItem.SubItems.Add(this.regHkcuCls.ListDescription);
                     arrayItem.SubItems.Add(this.regHkcuCls.ListDate);
-                    this.hkcu_listView.Items.Add(arrayItem);
-                    listViewGroup.Items.Add(arrayItem);
+                    this.runOnForm(() => this.hkcu_listView.Items.Add(arrayItem));
+                    this.runOnForm(() => listViewGroup.Items.Add(arrayItem));
                 }
             }
 
             //regHLKLMSOFTWARE
-            this.hklmSoftware_listView.Items.Clear();
+            this.runOnForm(() => this.hklmSoftware_listView.Items.Clear());
             for (int i = 0; i <= 100; i++) {
                 internalScore = this.reghklmSoftwareCls.regFuncScore(i, 0);
                 if (internalScore != 0) {
@@ -565,13 +565,13 @@ namespace windowsResearchApp
                     arrayItem.SubItems.Add(internalScoreExpress);
                     arrayItem.SubItems.Add(this.reghklmSoftwareCls.ListDescription);
                     arrayItem.SubItems.Add(this.reghklmSoftwareCls.ListDate);
-                    this.hklmSoftware_listView.Items.Add(arrayItem);
+                    this.runOnForm(() => this.hklmSoftware_listView.Items.Add(arrayItem));
                 }
             }
             listViewGroup = new System.Windows.Forms.ListViewGroup("windowsGroup");
             listViewGroup.Name = "windowsGroup";
             listViewGroup.Header = "Windows";
-            this.hklmSoftware_listView.Groups.Add(listViewGroup);
+            this.runOnForm(() => this.hklmSoftware_listView.Groups.Add(listViewGroup));
             for (int i = 0; i <= 100; i++) {
                 internalScore = this.reghklmSoftwareCls.regFuncScore(i, 1);
                 if (internalScore != 0) {
@@ -582,14 +582,14 @@ namespace windowsResearchApp
                     arrayItem.SubItems.Add(internalScoreExpress);
                     arrayItem.SubItems.Add(this.reghklmSoftwareCls.ListDescription);
                     arrayItem.SubItems.Add(this.reghklmSoftwareCls.ListDate);
-                    this.hklmSoftware_listView.Items.Add(arrayItem);
-                    listViewGroup.Items.Add(arrayItem);
+                    this.runOnForm(() => this.hklmSoftware_listView.Items.Add(arrayItem));
+                    this.runOnForm(() => listViewGroup.Items.Add(arrayItem));
                 }
             }
             listViewGroup = new System.Windows.Forms.ListViewGroup("windowsNTGroup");
             listViewGroup.Name = "windowsNTGroup";
             listViewGroup.Header = "Windows NT";
-            this.hklmSoftware_listView.Groups.Add(listViewGroup);
+            this.runOnForm(() => this.hklmSoftware_listView.Groups.Add(listViewGroup));
             for (int i = 0; i <= 100; i++) {
                 internalScore = this.reghklmSoftwareCls.regFuncScore(i, 2);
                 if (internalScore != 0) {
@@ -600,13 +600,13 @@ namespace windowsResearchApp
                     arrayItem.SubItems.Add(internalScoreExpress);
                     arrayItem.SubItems.Add(this.reghklmSoftwareCls.ListDescription);
                     arrayItem.SubItems.Add(this.reghklmSoftwareCls.ListDate);
-                    this.hklmSoftware_listView.Items.Add(arrayItem);
-                    listViewGroup.Items.Add(arrayItem);
+                    this.runOnForm(() => this.hklmSoftware_listView.Items.Add(arrayItem));
+                    this.runOnForm(() => listViewGroup.Items.Add(arrayItem));
                 }
             }
 
             //regSystemControlCls
-            this.hklmSystemControl_listView.Items.Clear();
+            this.runOnForm(() => this.hklmSystemControl_listView.Items.Clear());
             for (int i = 0; i <= 100; i++) {
                 internalScore = this.regSystemControlCls.regFuncScore(i);
                 if (internalScore != 0) {
@@ -617,12 +617,12 @@ namespace windowsResearchApp
                     arrayItem.SubItems.Add(internalScoreExpress);
                     arrayItem.SubItems.Add(this.regSystemControlCls.ListDescription);
                     arrayItem.SubItems.Add(this.regSystemControlCls.ListDate);
-                    this.hklmSystemControl_listView.Items.Add(arrayItem);
+                    this.runOnForm(() => this.hklmSystemControl_listView.Items.Add(arrayItem));
                 }
             }
 
             //regSystemServicesCls
-            this.hklmSystemServices_listView.Items.Clear();
+            this.runOnForm(() => this.hklmSystemServices_listView.Items.Clear());
             for (int i = 0; i <= 100; i++) {
                 // The services tab has only five columns, so no date sub-item is added here.
                 internalScore = this.regSystemServicesCls.regFuncScore(i);
@@ -633,12 +633,12 @@ namespace windowsResearchApp
                     arrayItem.SubItems.Add(internalScore.ToString());
                     arrayItem.SubItems.Add(internalScoreExpress);
                     arrayItem.SubItems.Add(this.regSystemServicesCls.ListDescription);
-                    this.hklmSystemServices_listView.Items.Add(arrayItem);
+                    this.runOnForm(() => this.hklmSystemServices_listView.Items.Add(arrayItem));
                 }
             }
 
             //file
-            this.file_listView.Items.Clear();
+            this.runOnForm(() => this.file_listView.Items.Clear());
             for (int i = 0; i <= 100; i++) {
                 internalScore = this.filecls.regFuncScore(i);
                 if (internalScore != 0) {
@@ -649,12 +649,12 @@ namespace windowsResearchApp
                     arrayItem.SubItems.Add(internalScoreExpress);
                     arrayItem.SubItems.Add(filecls.ListDescription);
                     arrayItem.SubItems.Add(filecls.ListDate);
-                    file_listView.Items.Add(arrayItem);
+                    this.runOnForm(() => file_listView.Items.Add(arrayItem));
                 }
             }
 
             //other Softare 
-            this.otherSoftware_listView.Items.Clear();
+            this.runOnForm(() => this.otherSoftware_listView.Items.Clear());
             ListViewGroup msListViewGroup, otherListViewGroup;
             // The groups are looked up by the Name values set in the designer, including the
             // spelling "ohter_listViewGroup". A mismatch returns null, and the following Items.Add
@@ -665,52 +665,52 @@ namespace windowsResearchApp
             // is only for display, and the code column is one pixel wide so it stays out of view.
             arrayItem.SubItems.Add("mslfiecamstudio");
             arrayItem.SubItems.Add("Microsoft LifeCam Studio");
-            otherSoftware_listView.Items.Add(arrayItem);
-            msListViewGroup.Items.Add(arrayItem);
+            this.runOnForm(() => otherSoftware_listView.Items.Add(arrayItem));
+            this.runOnForm(() => msListViewGroup.Items.Add(arrayItem));
 
             arrayItem = new ListViewItem();
             arrayItem.SubItems.Add("msoffice");
             arrayItem.SubItems.Add("Microsoft Office");
-            otherSoftware_listView.Items.Add(arrayItem);
-            msListViewGroup.Items.Add(arrayItem);
+            this.runOnForm(() => otherSoftware_listView.Items.Add(arrayItem));
+            this.runOnForm(() => msListViewGroup.Items.Add(arrayItem));
 
             arrayItem = new ListViewItem();
             arrayItem.SubItems.Add("msvisualstudio");
             arrayItem.SubItems.Add("Microsoft Visual Studio");
-            otherSoftware_listView.Items.Add(arrayItem);
-            msListViewGroup.Items.Add(arrayItem);
+            this.runOnForm(() => otherSoftware_listView.Items.Add(arrayItem));
+            this.runOnForm(() => msListViewGroup.Items.Add(arrayItem));
             otherListViewGroup = this.otherSoftware_listView.Groups["ohter_listViewGroup"];
             arrayItem = new ListViewItem();
             arrayItem.SubItems.Add("AVAST");
             arrayItem.SubItems.Add("AVAST");
-            otherSoftware_listView.Items.Add(arrayItem);
-            otherListViewGroup.Items.Add(arrayItem);
+            this.runOnForm(() => otherSoftware_listView.Items.Add(arrayItem));
+            this.runOnForm(() => otherListViewGroup.Items.Add(arrayItem));
 
             arrayItem = new ListViewItem();
             arrayItem.SubItems.Add("norton");
             arrayItem.SubItems.Add("Norton Anti Virus");
-            otherSoftware_listView.Items.Add(arrayItem);
-            otherListViewGroup.Items.Add(arrayItem);
+            this.runOnForm(() => otherSoftware_listView.Items.Add(arrayItem));
+            this.runOnForm(() => otherListViewGroup.Items.Add(arrayItem));
 
             arrayItem = new ListViewItem();
             arrayItem.SubItems.Add("java");
             arrayItem.SubItems.Add("Java");
-            otherSoftware_listView.Items.Add(arrayItem);
-            otherListViewGroup.Items.Add(arrayItem);
+            this.runOnForm(() => otherSoftware_listView.Items.Add(arrayItem));
+            this.runOnForm(() => otherListViewGroup.Items.Add(arrayItem));
 
             arrayItem = new ListViewItem();
             arrayItem.SubItems.Add("nvidia");
             arrayItem.SubItems.Add("nvidia graphic card driver");
-            otherSoftware_listView.Items.Add(arrayItem);
-            otherListViewGroup.Items.Add(arrayItem);
+            this.runOnForm(() => otherSoftware_listView.Items.Add(arrayItem));
+            this.runOnForm(() => otherListViewGroup.Items.Add(arrayItem));
 
             arrayItem = new ListViewItem();
             arrayItem.SubItems.Add("acroedit");
             arrayItem.SubItems.Add("acroedit 아크로에디트");
-            otherSoftware_listView.Items.Add(arrayItem);
-            otherListViewGroup.Items.Add(arrayItem);
+            this.runOnForm(() => otherSoftware_listView.Items.Add(arrayItem));
+            this.runOnForm(() => otherListViewGroup.Items.Add(arrayItem));
 
-            this.Enabled = true;
+            this.runOnForm(() => this.Enabled = true);
         }
         /// <summary>
         /// Turns a score into one star per 10 points, for example 30 gives ★★★ and 100 gives ten
@@ -1030,9 +1030,9 @@ namespace windowsResearchApp
             // thread.
             lock (groupPolicyThreadObj) {
 
-                grouppolicy_core_button.Enabled = false;
-                grouppolicy_home_button.Enabled = false;
-                grouppolicy_gaming_button.Enabled = false;
+                this.runOnForm(() => grouppolicy_core_button.Enabled = false);
+                this.runOnForm(() => grouppolicy_home_button.Enabled = false);
+                this.runOnForm(() => grouppolicy_gaming_button.Enabled = false);
 
                 // The captions are saved before they are overwritten with "Wait"; reading them
                 // afterwards would restore "Wait".
@@ -1040,19 +1040,19 @@ namespace windowsResearchApp
                 String core_btname = grouppolicy_core_button.Text;
                 String gaming_btname = grouppolicy_gaming_button.Text;
 
-                grouppolicy_home_button.Text = "Wait";
-                grouppolicy_core_button.Text = "Wait";
-                grouppolicy_gaming_button.Text = "Wait";
+                this.runOnForm(() => grouppolicy_home_button.Text = "Wait");
+                this.runOnForm(() => grouppolicy_core_button.Text = "Wait");
+                this.runOnForm(() => grouppolicy_gaming_button.Text = "Wait");
 
                 this.myPolicy_1.runGroupPolicy2( groupPolicyTargetDirPath);
 
-                grouppolicy_home_button.Text = home_btname;
-                grouppolicy_core_button.Text = core_btname;
-                grouppolicy_gaming_button.Text = gaming_btname;
+                this.runOnForm(() => grouppolicy_home_button.Text = home_btname);
+                this.runOnForm(() => grouppolicy_core_button.Text = core_btname);
+                this.runOnForm(() => grouppolicy_gaming_button.Text = gaming_btname);
 
-                grouppolicy_core_button.Enabled = true;
-                grouppolicy_home_button.Enabled = true;
-                grouppolicy_gaming_button.Enabled = true;
+                this.runOnForm(() => grouppolicy_core_button.Enabled = true);
+                this.runOnForm(() => grouppolicy_home_button.Enabled = true);
+                this.runOnForm(() => grouppolicy_gaming_button.Enabled = true);
 
             }
         }

@@ -84,6 +84,11 @@ namespace windowsResearchApp.Tests
                         }
                     }
                     Assert.Equal("Core", Scratch.Get<Button>(form, "grouppolicy_core_button").Text);
+                    // the policy thread with the window shown on its tab
+                    Scratch.Get<TabControl>(form, "RegFile_tabControl").SelectedTab = Scratch.Get<TabPage>(form, "tabPage1");
+                    Scratch.OnWorkerThread(form, "runGroupPolicy1", @"..\gpo-backup\core");
+                    Assert.True(Scratch.Get<Button>(form, "grouppolicy_core_button").Enabled);
+                    Assert.Equal("Core", Scratch.Get<Button>(form, "grouppolicy_core_button").Text);
                 }
             } finally {
                 Environment.CurrentDirectory = old;

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
 
@@ -38,6 +39,29 @@ namespace windowsResearchApp.Tests
         public static object Call(object owner, String method, params object[] args) {
             MethodInfo m = owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
             return m.Invoke(owner, args);
+        }
+
+        /// <summary>
+        /// Shows the form and runs one of its worker methods on a thread of its own, as the form
+        /// starts it, with the cross-thread check on: a control changed from that thread throws.
+        /// Pumps the form's messages until the thread ends, then rethrows what the thread threw.
+        /// </summary>
+        public static void OnWorkerThread(Form form, String method, params object[] args) {
+            form.Show();
+            Exception error = null;
+            Thread thread = new Thread(() => {
+                try { Call(form, method, args); } catch (TargetInvocationException ex) { error = ex.InnerException; }
+            });
+            Control.CheckForIllegalCrossThreadCalls = true;
+            try {
+                thread.Start();
+                DateTime limit = DateTime.Now.AddSeconds(30);
+                while (thread.IsAlive && DateTime.Now < limit) { Application.DoEvents(); }
+            } finally {
+                Control.CheckForIllegalCrossThreadCalls = false;
+            }
+            if (thread.IsAlive) { throw new TimeoutException(method + " did not end"); }
+            if (error != null) { throw error; }
         }
     }
 }

@@ -19,6 +19,13 @@ namespace windowsResearchApp.Tests
                 String text = new System.ComponentModel.ComponentResourceManager(typeof(Form1)).GetString("comment_richTextBox.Text");
                 Assert.False(String.IsNullOrEmpty(text));
                 Assert.StartsWith(text, log.Text);
+
+                // the fill once the window exists (Application.Run shows it while the fill runs)
+                ListView hkcu = Scratch.Get<ListView>(form, "hkcu_listView");
+                int rows = hkcu.Items.Count;
+                Scratch.OnWorkerThread(form, "initItemScoreTitle");
+                Assert.Equal(rows, hkcu.Items.Count);
+                Assert.True(form.Enabled);
             }
         }
     }
