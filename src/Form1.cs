@@ -1072,22 +1072,23 @@ namespace windowsResearchApp
             this.policy_backup_button.Enabled = false;
 
             FolderBrowserDialog dialog = new FolderBrowserDialog();
-            dialog.ShowDialog();
-
-            // The chosen folder is kept in the read-only text box. The restore button later reads
-            // it from there, so restore uses the folder from the last backup in this session.
-            policy_backupdir_textBox.Text = dialog.SelectedPath;
-            this.myPolicy_1.backupPolicy( this.policy_backupdir_textBox.Text);
+            if (dialog.ShowDialog() == DialogResult.OK) {
+                // The chosen folder is kept in the read-only text box. The restore button later
+                // reads it from there, so restore uses the folder from the last backup in this
+                // session. A cancelled dialog keeps the earlier folder and writes nothing.
+                policy_backupdir_textBox.Text = dialog.SelectedPath;
+                this.myPolicy_1.backupPolicy( this.policy_backupdir_textBox.Text);
+            }
 
             this.policy_backup_button.Enabled = true;
         }
         private void policy_restore_button_Click(object sender, EventArgs e) {
 
             this.policy_restore_button.Enabled = false;
-            // Restore reuses the same call as the core, home and gaming buttons, pointed at the
-            // backup folder instead. It runs on the UI thread and without the lock, so it is not
-            // serialised with those runs.
-            this.myPolicy_1.runGroupPolicy2(this.policy_backupdir_textBox.Text);
+            // Restore runs the same thread as the core, home and gaming buttons, pointed at the
+            // backup folder instead, so the lock serialises it with those runs.
+            groupPolicyThread = new System.Threading.Thread(new System.Threading.ParameterizedThreadStart(this.runGroupPolicy1));
+            groupPolicyThread.Start(this.policy_backupdir_textBox.Text);
             this.policy_restore_button.Enabled = true;
         }
         private void initialize_policy_confirm_button_Click(object sender, EventArgs e) {

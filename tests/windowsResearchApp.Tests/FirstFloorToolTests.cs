@@ -123,18 +123,19 @@ namespace windowsResearchApp.Tests
                     Assert.Empty(Dialogs(() => Scratch.Call(form, "initialize_policy_confirm_button_Click", null, EventArgs.Empty), null));
                     Assert.True(backup.Enabled && Scratch.Get<Button>(form, "policies_init_button").Enabled);
 
-                    // cancelled folder dialog: nothing chosen, nothing written
-                    Dialogs(() => Scratch.Call(form, "policy_backup_button_Click", null, EventArgs.Empty), null);
-                    Assert.Equal("", Scratch.Get<TextBox>(form, "policy_backupdir_textBox").Text);
                     Dialogs(() => Scratch.Call(form, "policy_backup_button_Click", null, EventArgs.Empty), folder);
                     Assert.Equal(folder, Scratch.Get<TextBox>(form, "policy_backupdir_textBox").Text);
                     Assert.Equal(2, Directory.GetFiles(folder, "*.reg").Length);
+                    // cancelled folder dialog: the folder of the last backup stays for restore
+                    Dialogs(() => Scratch.Call(form, "policy_backup_button_Click", null, EventArgs.Empty), null);
+                    Assert.Equal(folder, Scratch.Get<TextBox>(form, "policy_backupdir_textBox").Text);
 
                     Assert.Equal(new[] { "OK" }, Dialogs(() => Scratch.Call(form, "policies_init_button_Click", null, EventArgs.Empty), null));
                     Assert.Empty(HKLM.OpenSubKey(@"SOFTWARE\Policies").GetSubKeyNames());
                     Assert.Empty(HKCU.OpenSubKey(@"Software\Policies").GetSubKeyNames());
 
                     Scratch.Call(form, "policy_restore_button_Click", null, EventArgs.Empty);
+                    Assert.True(Scratch.Get<Thread>(form, "groupPolicyThread").Join(30000));
                     Assert.Equal(before, Dump(HKLM, @"SOFTWARE\Policies") + Dump(HKCU, @"Software\Policies"));
                 }
             } finally {
