@@ -335,6 +335,7 @@ namespace windowsResearchApp
             // below never depends on the current environment. A missing value yields the ""
             // default, which returns early.
             string s = regkey.GetValue("Windows", "", RegistryValueOptions.DoNotExpandEnvironmentNames).ToString();
+            regkey.Close();
 
             if (s.Equals(""))
             {
