@@ -89,7 +89,7 @@ namespace windowsResearchApp
         }
         private void Tab_button_Run2() {
 
-            int iii = 0;
+            int progress = 0;
             int num = 0;
             String writeStr = "";
 
@@ -114,13 +114,13 @@ namespace windowsResearchApp
                 num_arr_typelibArr = new ArrayList();
 
 
-                iii = 0;
+                progress = 0;
                 num = 0;
                 writeStr = "HKCR ";
                 foreach (System.Windows.Forms.ListViewItem lvitem in citems) {
 
-                    iii++;
-                    runOnForm(() => progressBar1.Value = iii);
+                    progress++;
+                    runOnForm(() => progressBar1.Value = progress);
                     // SubItems[1] holds the index i that initItemScoreTitle probed, and it is the
                     // row number the registry classes act on. Sub-item 0 is the empty checkbox
                     // column. int.Parse throws if this column ever holds anything but digits.
@@ -181,13 +181,13 @@ namespace windowsResearchApp
                 citems = this.hkcu_listView.CheckedItems;
                 runOnForm(() => progressBar1.Maximum = citems.Count);
                 runOnForm(() => progressBar1.Value = 0);
-                iii = 0;
+                progress = 0;
                 num = 0;
                 writeStr = "HKCU ";
                 foreach (System.Windows.Forms.ListViewItem lvitem in citems) {
                     try {
-                        iii++;
-                        runOnForm(() => progressBar1.Value = iii);
+                        progress++;
+                        runOnForm(() => progressBar1.Value = progress);
                         num = int.Parse(lvitem.SubItems[1].Text);
                         if (lvitem.Group == null) {
                             writeStr = "HKCU ";
@@ -215,13 +215,13 @@ namespace windowsResearchApp
                 citems = this.hklmSoftware_listView.CheckedItems;
                 runOnForm(() => progressBar1.Maximum = citems.Count);
                 runOnForm(() => progressBar1.Value = 0);
-                iii = 0;
+                progress = 0;
                 num = 0;
                 writeStr = "HKLM SOFTWARE ";
                 foreach (System.Windows.Forms.ListViewItem lvitem in citems) {
                     try {
-                        iii++;
-                        runOnForm(() => progressBar1.Value = iii);
+                        progress++;
+                        runOnForm(() => progressBar1.Value = progress);
                         num = int.Parse(lvitem.SubItems[1].Text);
                         if (lvitem.Group == null) {
                             writeStr = "HKLM SOFTWARE ";
@@ -248,12 +248,12 @@ namespace windowsResearchApp
                 citems = this.hklmSystemControl_listView.CheckedItems;
                 runOnForm(() => progressBar1.Maximum = citems.Count);
                 runOnForm(() => progressBar1.Value = 0);
-                iii = 0;
+                progress = 0;
                 num = 0;
                 foreach (System.Windows.Forms.ListViewItem lvitem in citems) {
                     try {
-                        iii++;
-                        runOnForm(() => progressBar1.Value = iii);
+                        progress++;
+                        runOnForm(() => progressBar1.Value = progress);
                         num = int.Parse(lvitem.SubItems[1].Text);
                         // ItemScoreMode is cleared before every regFunc call, so each call runs
                         // with it false whatever the previous call left it at.
@@ -272,14 +272,14 @@ namespace windowsResearchApp
                 citems = this.hklmSystemServices_listView.CheckedItems;
                 runOnForm(() => progressBar1.Maximum = citems.Count);
                 runOnForm(() => progressBar1.Value = 0);
-                iii = 0;
+                progress = 0;
                 num = 0;
                 selectArr = new ArrayList();
                 // Here the bar only tracks collecting the row numbers. It is already full before
                 // regFunc10 does the actual work in one call.
                 foreach (System.Windows.Forms.ListViewItem lvitem in citems) {
-                    iii++;
-                    runOnForm(() => progressBar1.Value = iii);
+                    progress++;
+                    runOnForm(() => progressBar1.Value = progress);
                     num = int.Parse(lvitem.SubItems[1].Text);
                     selectArr.Add(num);
                 }
@@ -292,13 +292,13 @@ namespace windowsResearchApp
                 citems = file_listView.CheckedItems;
                 runOnForm(() => progressBar1.Maximum = citems.Count);
                 runOnForm(() => progressBar1.Value = 0);
-                iii = 0;
+                progress = 0;
                 num = 0;
 
                 foreach (System.Windows.Forms.ListViewItem lvitem in citems) {
                     try {
-                        iii++;
-                        runOnForm(() => progressBar1.Value = iii);
+                        progress++;
+                        runOnForm(() => progressBar1.Value = progress);
                         num = int.Parse( lvitem.SubItems[1].Text);
                         filecls.ItemScoreMode = false;
                         filecls.fileFunc(num);
