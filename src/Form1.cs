@@ -829,8 +829,8 @@ namespace windowsResearchApp
         private void processor1ToolStripMenuItem_Click(object sender, EventArgs e) {
         }
         private void intelamdclick(object sender, EventArgs e) {
-            Floor2Form intelamdForm = new Floor2Form();
-            intelamdForm.ShowDialog();
+            Floor2Form floor2Form = new Floor2Form();
+            floor2Form.ShowDialog();
         }
         private void convert16To10ToolStripMenuItem_Click(object sender, EventArgs e) {
             convert16to10 frm = new convert16to10();
@@ -989,8 +989,8 @@ namespace windowsResearchApp
             frm.ShowDialog();
         }
         private void secondFloorclick(object sender, EventArgs e) {
-            Floor2Form intelamdForm = new Floor2Form();
-            intelamdForm.ShowDialog();
+            Floor2Form floor2Form = new Floor2Form();
+            floor2Form.ShowDialog();
         }
         private void thridFloorClick(object sender, EventArgs e) {
 
@@ -999,8 +999,8 @@ namespace windowsResearchApp
             // Floor3Form only opens when the password form reports IsCorrect; closing it any other
             // way returns here.
             if (pwfrm.IsCorrect == false) { return; }
-            Floor3Form intelamdForm = new Floor3Form();
-            intelamdForm.ShowDialog();
+            Floor3Form floor3Form = new Floor3Form();
+            floor3Form.ShowDialog();
         }
         private void utilToolStripMenuItem1_Click(object sender, EventArgs e) {
             windowsResearchApp.forms.utilForm frm = new windowsResearchApp.forms.utilForm();
