@@ -772,7 +772,7 @@ namespace windowsResearchApp
         #endregion initscore
 
         #region check
-        bool hkcr_checked = false, hkcrmime_checked=false, hkcrappid_checked=false, hkcu_checked = false, hklm_software_checked = false, hklm_system_control_checked = false, hklm_system_services_checked = false, File_checked = false, msoffice_checked = false;
+        bool hkcr_checked = false, hkcrmime_checked=false, hkcrappid_checked=false, hkcu_checked = false, hklm_software_checked = false, hklm_system_control_checked = false, hklm_system_services_checked = false, File_checked = false, othersoftware_checked = false;
 
         /// <summary>
         /// Each tab keeps its own toggle flag: the first press checks every row, the next clears
@@ -817,9 +817,9 @@ namespace windowsResearchApp
                 }
             }
             else if (this.RegFile_tabControl.SelectedTab.Equals(this.othersoftware_tabPage)) {
-                msoffice_checked = !msoffice_checked;
+                othersoftware_checked = !othersoftware_checked;
                 for (int i = 0; i < this.otherSoftware_listView.Items.Count; i++) {
-                    this.otherSoftware_listView.Items[i].Checked = msoffice_checked;
+                    this.otherSoftware_listView.Items[i].Checked = othersoftware_checked;
                 }
             }
         }
