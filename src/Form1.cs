@@ -717,53 +717,43 @@ namespace windowsResearchApp
         /// stars. Only the exact multiples 10 to 100 are mapped; 0, 35, 110 or a negative score
         /// give an empty string.
         /// </summary>
-        private String getScoreTitle(int scoreTemp, int i) {
+        private String getScoreTitle(int score, int i) {
             string returnStr = "";
-            String s1 = "★";
-            String s2 = "★★";
-            String s3 = "★★★";
-            String s4 = "★★★★";
-            String s5 = "★★★★★";
-            String s6 = "★★★★★★";
-            String s7 = "★★★★★★★";
-            String s8 = "★★★★★★★★";
-            String s9 = "★★★★★★★★★";
-            String s10 = "★★★★★★★★★★";
-            if (scoreTemp == 0) {
+            if (score == 0) {
                 returnStr = "";
             }
             else {
                 returnStr = "";
-                switch (scoreTemp) {
+                switch (score) {
                     case 10:
-                        returnStr += s1;
+                        returnStr += "★";
                         break;
                     case 20:
-                        returnStr += s2;
+                        returnStr += "★★";
                         break;
                     case 30:
-                        returnStr += s3;
+                        returnStr += "★★★";
                         break;
                     case 40:
-                        returnStr += s4;
+                        returnStr += "★★★★";
                         break;
                     case 50:
-                        returnStr += s5;
+                        returnStr += "★★★★★";
                         break;
                     case 60:
-                        returnStr += s6;
+                        returnStr += "★★★★★★";
                         break;
                     case 70:
-                        returnStr += s7;
+                        returnStr += "★★★★★★★";
                         break;
                     case 80:
-                        returnStr += s8;
+                        returnStr += "★★★★★★★★";
                         break;
                     case 90:
-                        returnStr += s9;
+                        returnStr += "★★★★★★★★★";
                         break;
                     case 100:
-                        returnStr += s10;
+                        returnStr += "★★★★★★★★★★";
                         break;
                 }
             }
