@@ -322,12 +322,12 @@ namespace windowsResearchApp
                 // remaining checked products. The bar is then forced to full below.
                 try {
 
-                    foreach (var obj in otherSoftware_listView.CheckedItems) {
+                    foreach (ListViewItem item in otherSoftware_listView.CheckedItems) {
 
                         // The code string in SubItems[1] must equal one of the keys added in
                         // initItemScoreTitle. A code with no case here does nothing but still
                         // advances the bar.
-                        string code = ((ListViewItem)obj).SubItems[1].Text;
+                        string code = item.SubItems[1].Text;
                         Console.WriteLine("otherSoftware_listView.CheckedItems ==" + code);
 
                         switch (code) {
