@@ -349,15 +349,15 @@ namespace windowsResearchApp
             string shared = "";
             foreach (var arg in args)
             {
-                string[] args2 = arg.Split('=');
+                string[] nameValue = arg.Split('=');
 
-                if (args2.Length == 1)
+                if (nameValue.Length == 1)
                     continue;
 
                 //SharedSection
-                if (args2[0].Equals("SharedSection"))
+                if (nameValue[0].Equals("SharedSection"))
                 {
-                    shared = args2[1];
+                    shared = nameValue[1];
                 }
             }
 

@@ -53,8 +53,8 @@ namespace antidll.preferenceForm
         private static int sharedSectionIndex(String[] args) {
             int found = -1;
             for (int i = 0; i < args.Length; i++) {
-                String[] args2 = args[i].Split('=');
-                if (args2.Length > 1 && args2[0].Equals("SharedSection")) {
+                String[] nameValue = args[i].Split('=');
+                if (nameValue.Length > 1 && nameValue[0].Equals("SharedSection")) {
                     found = i;
                 }
             }
